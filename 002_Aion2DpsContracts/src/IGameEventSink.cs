@@ -1,0 +1,6 @@
+namespace Aion2Dps.Contracts;
+
+public interface IGameEventSink
+{
+    void OnEvent(GameEvent gameEvent);
+}

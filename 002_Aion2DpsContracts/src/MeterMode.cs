@@ -1,0 +1,8 @@
+namespace Aion2Dps.Contracts;
+
+public enum MeterMode
+{
+    BossOnly,
+    AllTargets,
+    Pvp,
+}

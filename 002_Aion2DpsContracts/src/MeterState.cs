@@ -1,0 +1,9 @@
+namespace Aion2Dps.Contracts;
+
+public enum MeterState
+{
+    Idle,
+    WaitingForCombat,
+    InCombat,
+    Ended,
+}
